@@ -1,0 +1,8 @@
+namespace IXVEVO.Vision.Models.CDX
+{
+    public enum RotationalSpeedUnit
+    {
+        RPM,
+        RadiansPerSecond
+    }
+}

@@ -1,0 +1,36 @@
+namespace IXVEVO.Vision.Models.CDX
+{
+    /// <summary>
+    /// Central point for system family and SKU names.
+    /// </summary>
+    public static class SystemTypes
+    {
+        public const string HP_FAMILY_UNKNOWN = "Unknown";
+        public const string HP_FAMILY_BUSINESS_NB = "Business Notebook";
+        public const string HP_FAMILY_CONSUMER_NB = "Consumer Notebook";
+        public const string HP_FAMILY_BUSINESS_PC = "Business PC";
+        public const string HP_FAMILY_CONSUMER_PC = "Consumer PC";
+        public const string HP_FAMILY_WORKSTATION = "Workstation";
+        public const string HP_FAMILY_RPOS = "RPOS";
+        public const string HP_FAMILY_MOBILITY = "Mobility";
+        public const string HP_FAMILY_THINCLIENT = "Thinclient";
+        public const string HP_FAMILY_TABLET = "Tablet";
+        public const string HP_FAMILY_MOBILE_THINCLIENT = "Mobile Thinclient";
+        public const string HP_FAMILY_PANGU = "Pangu";
+        public const string HP_SMBIOS_FAMILY_BUSINESS_NB = "103C_5336AN";
+        public const string HP_SMBIOS_FAMILY_CONSUMER_NB = "103C_5335KV";
+        public const string HP_SMBIOS_FAMILY_PREMIUM_CNB = "103C_53357S";          // Premium Consumer Notebook = Envy
+        public const string HP_SMBIOS_FAMILY_BUSINESS_PC = "103C_53307F";          // Desktop Mini
+        public const string HP_SMBIOS_FAMILY_CONSUMER_PC = "103C_53316J";
+        public const string HP_SMBIOS_FAMILY_CONSUMER_PC_1C17 = "103C_53311M";
+        public const string HP_SMBIOS_FAMILY_WORKSTATION = "103C_53335X";
+        public const string HP_SMBIOS_FAMILY_CONSUMER_GS = "103C_53342T";
+        public const string HP_SMBIOS_FAMILY_RPOS = "103C_5330US";
+        public const string HP_SMBIOS_FAMILY_MOBILITY = "103C_53354T";
+        public const string HP_SMBIOS_FAMILY_THINCLIENT = "103C_53302C";
+        public const string HP_SMBIOS_FAMILY_MOBILE_THINCLIENT = "103C_53362C";
+        public const string HP_SMBIOS_FAMILY_TABLET = "103C_53374T"; //For slate and tablets
+        public const string HP_SMBIOS_FAMILY_ELITEPAD = "103C_5337EZ"; //For Elitepad
+        public const string HP_SMBIOS_FAMILY_PANGU = "S04"; //AMD Gaming Mini-PC (Pangu)
+    }
+}

@@ -1,0 +1,10 @@
+namespace IXVEVO.Vision.Models.DNA
+{
+    public class AttributeType
+    {
+        public int AttributeTypeID { get; set; }
+        public string TypeName { get; set; }
+    }
+
+
+}

@@ -1,0 +1,34 @@
+namespace IXVEVO.Vision.Models.DNA
+{
+	public class Solution
+	{
+		public int SolutionID {
+			get;
+			set;
+		}
+		public string Name {
+			get;
+			set;
+		}
+		public int SolutionTypeID {
+			get;
+			set;
+		}
+		public int DeviceTypeID {
+			get;
+			set;
+		}
+		public string Description {
+			get;
+			set;
+		}
+		public int Rank {
+			get;
+			set;
+		}
+		public int DeviceRequired {
+			get;
+			set;
+		}
+	}
+}

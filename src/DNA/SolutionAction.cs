@@ -1,0 +1,42 @@
+namespace IXVEVO.Vision.Models.DNA
+{
+	public class SolutionAction
+	{
+		public int SolutionID {
+			get;
+			set;
+		}
+		public string SolutionName {
+			get;
+			set;
+		}
+		public int SolutionTypeID {
+			get;
+			set;
+		}
+		public int DeviceTypeID {
+			get;
+			set;
+		}
+		public string DeviceTypeName {
+			get;
+			set;
+		}
+		public string Description {
+			get;
+			set;
+		}
+		public int Rank {
+			get;
+			set;
+		}
+		public int DeviceRequired {
+			get;
+			set;
+		}
+		public ActionList[] actions {
+			get;
+			set;
+		}
+	}
+}
