@@ -18,6 +18,7 @@ namespace IXVEVO.Vision.Models.CDX
 
         public CDXDataContract(CDXDataContract inComing)
         {
+            this.Initialize();
             this.Copy(inComing);
         }
 

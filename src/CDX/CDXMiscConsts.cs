@@ -224,10 +224,6 @@ public static class CDXMiscConsts
 			ka.kb.an()
 		},
 		{
-			ka.kb.aN(),
-			ka.kb.aO()
-		},
-		{
 			ka.kb.ao(),
 			ka.kb.aP()
 		},

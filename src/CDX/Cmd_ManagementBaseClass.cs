@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Management;
 using IXVEVO.Vision.Utils.Logging;
-using IXVEVO.Vision.Models.DataContracts;
 
 namespace IXVEVO.Vision.Models.CDX
 {
