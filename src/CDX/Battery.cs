@@ -30,6 +30,7 @@ namespace IXVEVO.Vision.Models.CDX
 
             if (inComing != null)
             {
+                CommandExecuted = inComing.CommandExecuted;
                 BatteryIndex = inComing.BatteryIndex;
 
                 if (inComing.BatteryResultDetails != null)
