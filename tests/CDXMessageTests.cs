@@ -130,11 +130,15 @@ namespace IXVEVO.Vision.Models.Tests
             copy.CoreData.UIRendering.Parameters[0].Label = "changed";
             copy.CoreData.DiagnosticInfo.DiagnosticData[0][0]["id"] = "changed";
             copy.CoreData.DriverInfoList[0].CommandExecuted = DriverCommands.None;
+            copy.CoreData.TaskArguments.ArgumentList[0].TaskArgumentValue = "changed";
+            copy.CoreData.TaskArguments.ArgumentList.Clear();
 
             Assert.Equal(source.Serialize(), SampleMessage().Serialize());
             Assert.Equal(2, from.NICData.NICAccessPoints.Count);
             Assert.Equal(BatteryCommands.ACAdapterTest, to.BatteryData.CommandExecuted);
             Assert.NotSame(from.AudioData, to.AudioData);
+            Assert.True(new DeviceInfo(new DeviceInfo { VideoData = new VideoData { IsMonitor = true } }).VideoData.IsMonitor);
+            Assert.Equal("OldTest", new CoreData(new CoreData { TestName = "OldTest" }).TestName);
         }
 
         [Fact]

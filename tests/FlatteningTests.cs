@@ -32,13 +32,13 @@ namespace IXVEVO.Vision.Models.Tests
             AssertItem(list, "B.CommandExecuted", "string", "ACAdapterTest");
             AssertItem(list, "B.BatteryIndex", "string", "2");
             AssertItem(list, "B.BatteryResultDetailsDeviceInstance", "uint", "4");
-            AssertItem(list, "B.BatteryResultDetailsDesignCapacity", "ushort", "4800");
-            AssertItem(list, "B.BatteryResultDetailsManufacturer", "string", "Cells");
-            AssertItem(list, "B.BatteryResultDetailsACPowerOn", "bool", "True");
-            AssertItem(list, "B.BatteryResultDetailsChargeControlSupported", "short", "-1");
-            AssertItem(list, "B.BatteryResultDetailsWarrantyLength", "ushort", "0");
-            AssertItem(list, "B.BatteryResultDetailsSystemBatterySupport", "uint", "3");
-            AssertItem(list, "B.BatteryResultDetailsBatteryCareFunctionSetting", "string", "5");
+            AssertItem(list, "B.BatteryDiagsPropertiesDesignCapacity", "ushort", "4800");
+            AssertItem(list, "B.BatteryDiagsPropertiesManufacturer", "string", "Cells");
+            AssertItem(list, "B.BatteryDiagsVariablesACPowerOn", "bool", "True");
+            AssertItem(list, "B.BatteryDiagsVariablesChargeControlSupported", "short", "-1");
+            AssertItem(list, "B.BatteryDiagsVariablesWarrantyLength", "ushort", "0");
+            AssertItem(list, "B.BatteryDiagsVariablesSystemBatterySupport", "uint", "3");
+            AssertItem(list, "B.BatteryDiagsVariablesBatteryCareFunctionSetting", "string", "5");
             Assert.Equal(2 + 17, new BatteryData { BatteryResultDetails = null, BatteryDiagsVariables = null }.GetAsItemProperties().Count);
         }
 
@@ -59,14 +59,14 @@ namespace IXVEVO.Vision.Models.Tests
             AssertItem(list, "pollingTimeoutPercentGracePeriod", "int", "50");
             AssertItem(list, "FISErrorCheck", "bool", "False");
             AssertItem(list, "driveHandleStr", "string", @"\\.\PhysicalDrive0");
-            AssertItem(list, "di1_attributeID", "byte", "5");
-            AssertItem(list, "di1_threshold", "byte", "36");
-            AssertItem(list, "di1_rawAttributeValue", "byte[]", "1 2");
-            AssertItem(list, "di1_attributeFlagserror_rate", "bool", "True");
-            AssertItem(list, "di1_attributeFlagsoff_line", "bool", "True");
-            AssertItem(list, "di0_attributeFlagswarranty", "bool", "False");
-            Assert.Equal(-1, list.GetIndexByName("di0_rawAttributeValue"));
-            Assert.Equal(-1, list.GetIndexByName("di1_VendorSpecific"));
+            AssertItem(list, "smartAttributes1_attributeID", "byte", "5");
+            AssertItem(list, "smartAttributes1_threshold", "byte", "36");
+            AssertItem(list, "smartAttributes1_rawAttributeValue", "byte[]", "1 2");
+            AssertItem(list, "smartAttributes1_attributeFlagserror_rate", "bool", "True");
+            AssertItem(list, "smartAttributes1_attributeFlagsoff_line", "bool", "True");
+            AssertItem(list, "smartAttributes0_attributeFlagswarranty", "bool", "False");
+            Assert.Equal(-1, list.GetIndexByName("smartAttributes0_rawAttributeValue"));
+            Assert.Equal(-1, list.GetIndexByName("smartAttributes1_VendorSpecific"));
             Assert.Equal(8, new attributeFlags().GetAsItemProperties().Count);
         }
 

@@ -109,14 +109,14 @@ namespace IXVEVO.Vision.Models.CDX
 
             if (this.BatteryDiagsProperties != null)
             {
-                structureName = parentStructName + StringsHelper.BatteryResultDetails;
+                structureName = parentStructName + StringsHelper.BatteryDiagsProperties;
                 results = this.BatteryDiagsProperties.GetAsItemProperties(structureName);
                 result.Append(results);
             }
 
             if (this.BatteryDiagsVariables != null)
             {
-                structureName = parentStructName + StringsHelper.BatteryResultDetails;
+                structureName = parentStructName + StringsHelper.BatteryDiagsVariables;
                 results = this.BatteryDiagsVariables.GetAsItemProperties(structureName);
                 result.Append(results);
             }

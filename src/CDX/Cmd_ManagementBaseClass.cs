@@ -200,7 +200,7 @@ namespace IXVEVO.Vision.Models.CDX
                         Type = "object";
                         if (inComing.Value != null)
                         {
-                            Value = (string)inComing.Value;
+                            Value = ((ManagementBaseObject)inComing.Value).GetText(TextFormat.Mof);
                         }
                         else
                         {
@@ -359,7 +359,22 @@ namespace IXVEVO.Vision.Models.CDX
                         Type = "sbyte";
                         if (inComing.Value != null)
                         {
-                            Value = ((sbyte)inComing.Value).ToString();
+                            if (inComing.Value.GetType().Name == "SByte[]")
+                            {
+                                IsArray = true;
+                                Type = "sbyte[]";
+                                SByte[] data = (SByte[])inComing.Value;
+                                int inx = 0;
+                                internalValue = new string[data.Length];
+                                for (; inx < data.Length; inx++)
+                                {
+                                    internalValue[inx] = data[inx].ToString();
+                                }
+                            }
+                            else
+                            {
+                                Value = ((sbyte)inComing.Value).ToString();
+                            }
                         }
                         else
                         {

@@ -77,6 +77,9 @@ namespace IXVEVO.Vision.Models.CDX
                 this.returnMessage = inComing.ReturnMessage;
                 this.result = inComing.Result;
                 this.status = inComing.Status;
+                this.testName = inComing.testName;
+                this.testID = inComing.testID;
+                this.testVersion = inComing.testVersion;
 
                 if (inComing.DeviceInfo != null)
                 {

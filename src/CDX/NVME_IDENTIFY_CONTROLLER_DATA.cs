@@ -3363,6 +3363,11 @@ namespace IXVEVO.Vision.Models.CDX
                 }
             }
 
+            if (VS.Length > 0)
+            {
+                properties.Add(new PropertyItem(parentStructName + nameof(VS), string.Join(" ", VS), PropertyItemType.BYTE_ARRAY, true));
+            }
+
             return properties;
         }
     }

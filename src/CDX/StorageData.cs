@@ -456,7 +456,7 @@ public class StorageData
         if (smartAttributes != null)
         {
             diItemProperties = new ItemProperties();
-            diStr = parentStructName + Structs.CAPTUREDRIVE_DI;
+            diStr = parentStructName + Structs.CAPTUREDRIVE_SMARTATTRIBUTES;
             int listCount = smartAttributes.Count;
             for (int i = 0; i < listCount; i++)
             {

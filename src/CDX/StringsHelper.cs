@@ -17,6 +17,8 @@ namespace IXVEVO.Vision.Models.CDX
         public const string BatteryCommand = "CommandExecuted";
         public const string BatteryIndex = JsonFields.JSON_BATTERY_BATTERY_INDEX;
         public const string BatteryResultDetails = JsonFields.JSON_BATTERY_RESULT_DETAILS;
+        public const string BatteryDiagsProperties = JsonFields.JSON_BATTERY_DIAGS_PROPERTIES;
+        public const string BatteryDiagsVariables = JsonFields.JSON_BATTERY_DIAGS_VARIABLES;
 
         // BatteryResultDetails
         public const string BatteryResultdetails = JsonFields.JSON_BATTERY_RESULT_DEVICE_INSTANCE;

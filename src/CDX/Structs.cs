@@ -38,6 +38,7 @@ namespace IXVEVO.Vision.Models.CDX
         public const string CAPTUREDRIVE_ISNVMERST = JsonFields.JSON_HDD_IS_NVME_RST;
         public const string CAPTUREDRIVE_ISNVMEDSTSUPPORT = JsonFields.JSON_HDD_IS_NVME_DST_SUPPORT;
         public const string CAPTUREDRIVE_DI = JsonFields.JSON_HDD_DI;
+        public const string CAPTUREDRIVE_SMARTATTRIBUTES = "smartAttributes";
 
         // SMART_ATTR
         public const string SMART_ATTR_ATTRIBUTEID = "attributeID";

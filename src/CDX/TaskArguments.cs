@@ -27,7 +27,7 @@ namespace IXVEVO.Vision.Models.CDX
             bool success = false;
             if (inComing != null)
             {
-                this.ArgumentList = inComing.ArgumentList;
+                this.ArgumentList = inComing.ArgumentList?.Select(argument => new ArgumentData(argument)).ToList();
                 success = true;
             }
             return success;

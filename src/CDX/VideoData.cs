@@ -42,6 +42,7 @@ public class VideoData
             State = inComing.State;
             Port = inComing.Port;
             Command = inComing.Command;
+            IsMonitor = inComing.IsMonitor;
             completedOK = true;
         }
 
