@@ -56,18 +56,16 @@ namespace IXVEVO.Vision.Models.CDX
             UnsafeShutdowns = new byte[0];
             MediaErrors = new byte[0];
             ErrorInfoLogEntryCount = new byte[0];
-            // The casts only make the literal's type match the uint and ushort properties; the
-            // stored value is zero either way.
-            WarningCompositeTemperatureTime = (uint)0;
-            CriticalCompositeTemperatureTime = (uint)0;
-            TemperatureSensor1 = (ushort)0;
-            TemperatureSensor2 = (ushort)0;
-            TemperatureSensor3 = (ushort)0;
-            TemperatureSensor4 = (ushort)0;
-            TemperatureSensor5 = (ushort)0;
-            TemperatureSensor6 = (ushort)0;
-            TemperatureSensor7 = (ushort)0;
-            TemperatureSensor8 = (ushort)0;
+            WarningCompositeTemperatureTime = 0;
+            CriticalCompositeTemperatureTime = 0;
+            TemperatureSensor1 = 0;
+            TemperatureSensor2 = 0;
+            TemperatureSensor3 = 0;
+            TemperatureSensor4 = 0;
+            TemperatureSensor5 = 0;
+            TemperatureSensor6 = 0;
+            TemperatureSensor7 = 0;
+            TemperatureSensor8 = 0;
             Reserved1 = new byte[0];
         }
 
