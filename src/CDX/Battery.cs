@@ -191,7 +191,7 @@ namespace IXVEVO.Vision.Models.CDX
             PropertyItem prop = new PropertyItem();
 
             prop = new PropertyItem();
-            prop.Name = parentStructName + StringsHelper.BatteryResultdetails;
+            prop.Name = parentStructName + StringsHelper.BatteryResultDeviceInstance;
             prop.Value = DeviceInstance.ToString();
             prop.Type = StringsHelper.BatteryResultType;
             prop.IsArray = false;
@@ -865,7 +865,7 @@ namespace IXVEVO.Vision.Models.CDX
             prop = new PropertyItem();
             prop.Name = parentStructName + StringsHelper.BatteryVarChargeCtrlSupported;
             prop.Value = ChargeControlSupported.ToString();
-            prop.Type = StringsHelper.BatteryBoolSirtType;
+            prop.Type = StringsHelper.BatteryBoolShortType;
             prop.IsArray = false;
             result.Add(new PropertyItem(prop));
 

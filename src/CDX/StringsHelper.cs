@@ -8,7 +8,7 @@ namespace IXVEVO.Vision.Models.CDX
         public const string BatteryQuantityType = "ushort";
         public const string BatteryGeneralType = "ushort";
         public const string BatteryBooleanType = "bool";
-        public const string BatteryBoolSirtType = "short";
+        public const string BatteryBoolShortType = "short";
         public const string BatteryUintType = "uint";
         public const string BatteryStringType = "string";
         public const string StringType = "string";
@@ -21,7 +21,7 @@ namespace IXVEVO.Vision.Models.CDX
         public const string BatteryDiagsVariables = JsonFields.JSON_BATTERY_DIAGS_VARIABLES;
 
         // BatteryResultDetails
-        public const string BatteryResultdetails = JsonFields.JSON_BATTERY_RESULT_DEVICE_INSTANCE;
+        public const string BatteryResultDeviceInstance = JsonFields.JSON_BATTERY_RESULT_DEVICE_INSTANCE;
         public const string BatteryResultTest = JsonFields.JSON_BATTERY_RESULT_OVERALL_TEST_RESULT;
         public const string BatteryResultLogic = JsonFields.JSON_BATTERY_RESULT_LOGIC_TEST_RESULT;
         public const string BatteryResultCharge = JsonFields.JSON_BATTERY_RESULT_CHARGE_TEST_RESULT;
