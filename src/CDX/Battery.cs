@@ -198,7 +198,7 @@ namespace IXVEVO.Vision.Models.CDX
             result.Add(new PropertyItem(prop));
 
             prop = new PropertyItem();
-            prop.Name = parentStructName + StringsHelper.BatteryResultTest; ;
+            prop.Name = parentStructName + StringsHelper.BatteryResultTest;
             prop.Value = OverallTestResult.ToString();
             prop.Type = StringsHelper.BatteryResultType;
             prop.IsArray = false;

@@ -110,9 +110,9 @@ public class UIRender
 
     public int AddParameter(UIParameter inComing)
     {
-        int newCount = Parameters.Length;; // works out to be zero in the default
+        int newCount = Parameters.Length; // works out to be zero in the default
 
-        IList<UIParameter> newParams = new List<UIParameter>();;
+        IList<UIParameter> newParams = new List<UIParameter>();
         int i = 0;
         if (inComing != null)
         {
