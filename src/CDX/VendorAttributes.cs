@@ -53,7 +53,7 @@ public class VendorAttributes
 
     public ItemProperties GetAsItemProperties(string parentStructName = "")
     {
-        var p              = new ItemProperties();
+        var properties     = new ItemProperties();
         var vendorIDProp   = new PropertyItem();
         var attributeProps = new ItemProperties();
 
@@ -61,7 +61,7 @@ public class VendorAttributes
         vendorIDProp.Value     = VendorID;
         vendorIDProp.Type      = Constants.StrValue;
         vendorIDProp.IsArray   = false;
-        p.Add(new PropertyItem(vendorIDProp));
+        properties.Add(new PropertyItem(vendorIDProp));
 
         if (Attributes != null)
         {
@@ -69,11 +69,11 @@ public class VendorAttributes
             string arrayPrefix = $"{parentStructName}{Constants.Attribute}";
             for (int i = 0, len = Attributes.Length; i < len; ++i)
             {
-                attributeProps = (Attributes[i]).GetAsItemProperties($"{arrayPrefix}{i}{Constants.Seperator}");
-                p.Append(attributeProps);
+                attributeProps = Attributes[i].GetAsItemProperties($"{arrayPrefix}{i}{Constants.Seperator}");
+                properties.Append(attributeProps);
             }
         }
 
-        return p;
+        return properties;
     }
 }
