@@ -192,9 +192,9 @@ namespace IXVEVO.Vision.Models.CDX
             return success;
         }
 
-        public bool ContainsProperty(string propertyNames)
+        public bool ContainsProperty(string propertyName)
         {
-            return this.GetIndexByName(propertyNames) != -1;
+            return this.GetIndexByName(propertyName) != -1;
         }
 
         public bool Contains(PropertyItem inComing)
@@ -274,18 +274,18 @@ namespace IXVEVO.Vision.Models.CDX
         {
             LogOut.Dbg3(0, CommonCode.bGz, 0.0);
 
-            string lostCase = inComingName.ToLower();
+            string lowerName = inComingName.ToLower();
 
-            string nextToLostCase = string.Empty;
+            string nextLowerName = string.Empty;
 
             int index = 0;
             bool found = false;
 
             while (!found && index < arrayList.Count)
             {
-                nextToLostCase = arrayList[index].Name.ToLower();
+                nextLowerName = arrayList[index].Name.ToLower();
 
-                if (lostCase == nextToLostCase || lostCase + CommonCode.bQf == nextToLostCase)
+                if (lowerName == nextLowerName || lowerName + CommonCode.bQf == nextLowerName)
                 {
                     found = true;
                 }
@@ -307,14 +307,14 @@ namespace IXVEVO.Vision.Models.CDX
         {
             LogOut.Dbg3(0, CommonCode.aGX, 0.0);
 
-            PropertyItem name = new PropertyItem();
+            PropertyItem item = new PropertyItem();
 
             int propIndex = GetIndexByName(inComingName);
             if (propIndex != -1)
             {
-                name.Copy(this.arrayList[propIndex]);
+                item.Copy(this.arrayList[propIndex]);
             }
-            return name;
+            return item;
         }
 
         public string GetValueByName(string inComingName)
