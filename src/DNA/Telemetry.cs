@@ -9,10 +9,10 @@ namespace IXVEVO.Vision.Models.DNA
         {
         }
 
-        public ActionReturn(object d, Type t, string status)
+        public ActionReturn(object data, Type type, string status)
         {
-            this.data = d;
-            this.type = t;
+            this.data = data;
+            this.type = type;
             this.actionStatus = status;
         }
 
