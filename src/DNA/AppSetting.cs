@@ -9,7 +9,6 @@ namespace IXVEVO.Vision.Models.DNA
             DeviceID = string.Empty;
             PNPDeviceID = string.Empty;
             DeviceInstanceID = string.Empty;
-            PNPDeviceID = string.Empty;
             Name = string.Empty;
             Settings = new List<DBAttributeSetting>();
         }
